@@ -1,0 +1,46 @@
+using System;
+using Avalonia.Controls;
+using Avalonia.Data;
+using Avalonia.Markup.Xaml.MarkupExtensions;
+using Avalonia.Styling;
+using QuaneniaSoftware.UI.Avalonia.Themes;
+using QuaneniaSoftware.UI.Avalonia.Controls.Bars;
+using QuaneniaSoftware.UI.Avalonia.Markup.Xaml;
+
+namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
+    /// <summary>
+    /// Provides resources for the Bars MVVM assembly.
+    /// </summary>
+    public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
+        
+        private partial class XamlClosure_1 {
+            
+            public static object Build_37(IServiceProvider param) {
+                var context = CreateContext(param);
+                ControlTheme item = new ControlTheme(typeof(BarGalleryItem));
+                context.PushParent(item);
+                item.BasedOn = (ControlTheme)new ControlThemeExtension(ControlThemeKind.ItemContainerTheme).ProvideValue(context);
+                item.Add(new Setter(BarControlService.IsLabelVisibleProperty, new Binding("IsLabelVisible")));
+                item.Add(new Setter(BarGalleryItem.KeyTipTextProperty, new Binding("KeyTipText", BindingMode.TwoWay)));
+                item.Add(new Setter(BarGalleryItem.LabelProperty, new Binding("Label", BindingMode.TwoWay)));
+                item.Add(new Setter(BarGalleryItem.LayoutBehaviorProperty, new Binding("LayoutBehavior", BindingMode.TwoWay)));
+                item.Add(new Setter(Control.TagProperty, new Binding("Tag", BindingMode.TwoWay)));
+                item.Add(new Setter(ToolTip.TipProperty, new Binding("ToolTip")));
+                context.PopParent();
+                return item;
+            }
+            
+            public static object Build_38(IServiceProvider param) {
+                var context = CreateContext(param);
+                ControlTheme item = new ControlTheme(typeof(BarMainMenu));
+                context.PushParent(item);
+                item.BasedOn = (ControlTheme)new StaticResourceExtension(typeof(BarMainMenu)).ProvideValue(context);
+                item.Add(new Setter(BarMainMenu.ItemContainerTemplateSelectorProperty, new Binding("ItemContainerTemplateSelector")));
+                item.Add(new Setter(ItemsControl.ItemsSourceProperty, new Binding("ItemsSource")));
+                item.Add(new Setter(Control.TagProperty, new Binding("Tag", BindingMode.TwoWay)));
+                context.PopParent();
+                return item;
+            }
+        }
+    }
+}
