@@ -25,7 +25,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 	/// Represents a custom <see cref="IStyle"/> for MVVM <see cref="Bar"/> resources.
 	/// </summary>
 	public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
-		private class XamlClosure_1 {
+		private partial class XamlClosure_1 {
 			public static object Build_81(global::System.IServiceProvider serviceProvider) {
 				CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> __avaloniaXamlIlContext = CreateContext(serviceProvider);
 

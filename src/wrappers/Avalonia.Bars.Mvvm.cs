@@ -1,4 +1,3 @@
-using QuaneniaSoftware.UI.Avalonia.Isolation;
 using QuaneniaSoftware.UI.Avalonia.Themes;
 using Avalonia.Controls;
 using Avalonia.Input;

@@ -14,6 +14,15 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
     {
         private partial class XamlClosure_1
         {
+            public static unsafe object Build_64(IServiceProvider serviceProvider)
+            {
+                var template = new DataTemplate();
+                template.DataType = typeof(BarButtonViewModel);
+                template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>(
+                    (IntPtr)(delegate*<IServiceProvider, object>)&Build_65, serviceProvider);
+                return template;
+            }
+
             public static object Build_65(IServiceProvider serviceProvider)
             {
                 var button = new BarButton();

@@ -28,7 +28,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 textBox.Bind(Control.TagProperty, new Binding("Tag"));
                 textBox.Bind(TextBox.TextProperty, new Binding("Text") { Mode = BindingMode.TwoWay });
                 textBox.Bind(BarTextBox.TitleProperty, new Binding("Title"));
-                textBox.Bind(ToolTip.TipProperty, new Binding("ToolTipContent"));
+                textBox.Bind(ToolTip.TipProperty, new Binding("ToolTip"));
                 textBox.EndInit();
                 return textBox;
             }

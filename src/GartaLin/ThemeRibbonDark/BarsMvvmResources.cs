@@ -1,4 +1,5 @@
 using System;
+using Avalonia;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 {
@@ -158,6 +159,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 context.PopParent();
                 return dataTemplate;
             }
+
+            public static object Build_101(IServiceProvider _) => CreateCheckableMenuItem();
         }
     }
 }

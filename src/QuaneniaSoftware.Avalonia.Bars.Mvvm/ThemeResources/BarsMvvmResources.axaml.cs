@@ -15,14 +15,6 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm;
 public partial class BarsMvvmResources : Styles
 {
 	/// <summary>
-	/// Initializes a new instance of the <see cref="BarsMvvmResources"/> class.
-	/// </summary>
-	public BarsMvvmResources()
-	{
-		AvaloniaXamlLoader.Load(this);
-	}
-
-	/// <summary>
 	/// Creates the data template that shows a gallery item as a padded text label.
 	/// </summary>
 	internal static IDataTemplate CreateBarGalleryItemTemplate()
@@ -70,4 +62,10 @@ public partial class BarsMvvmResources : Styles
 	/// </summary>
 	internal static IDataTemplate CreateBarGalleryItemAlternateTemplate()
 		=> new FuncDataTemplate<IBarGalleryItemViewModel>((viewModel, nameScope) => CreateBarGalleryItemAlternateContent());
+
+	/// <summary>
+	/// Creates the alternate content of a gallery item: its icon and label in menu item columns.
+	/// </summary>
+	internal static Control CreateBarGalleryItemAlternateContent()
+		=> (Control)XamlClosure_1.Build_53(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null));
 }

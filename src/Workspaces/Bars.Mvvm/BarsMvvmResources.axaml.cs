@@ -59,4 +59,9 @@ public partial class BarsMvvmResources : Styles
     {
         return new FuncDataTemplate<RibbonBackstageTabViewModel>((viewModel, nameScope) => BuildBackstageTab());
     }
+
+    /// <summary>
+    /// Builds the backstage tab that displays a <see cref="RibbonBackstageTabViewModel" />.
+    /// </summary>
+    private static Control BuildBackstageTab() => (Control)XamlClosure_1.Build_16(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null));
 }

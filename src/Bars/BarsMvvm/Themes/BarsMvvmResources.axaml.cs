@@ -10,15 +10,6 @@ using Avalonia.Styling;
 
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 	public partial class BarsMvvmResources : Styles {
-		
-		public BarsMvvmResources() {
-			this.InitializeComponent();
-		}
-		
-		
-		private void InitializeComponent() {
-			global::Avalonia.Markup.Xaml.AvaloniaXamlLoader.Load(this);
-		}
 
 		private static object BuildSizeSelectionMenuGallery() {
 			var gallery = new BarSizeSelectionMenuGallery();

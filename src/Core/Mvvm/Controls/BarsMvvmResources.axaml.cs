@@ -9,13 +9,11 @@ using Avalonia.Input;
 using Avalonia.Interactivity;
 using Avalonia.Media.Imaging;
 using Avalonia.Styling;
-using QuaneniaSoftware.UI.Avalonia.Bars;
-using QuaneniaSoftware.UI.Avalonia.Events;
-using QuaneniaSoftware.ComponentModel;
 using Avalonia.Controls.Selection;
 using QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm;
 using Avalonia.Controls.Generators;
 using Avalonia.Markup.Xaml;
+using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using Avalonia.LogicalTree;
 using Avalonia.Data.Converters;
 using QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm;
@@ -23,13 +21,13 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 {
-	public class BarsMvvmResources : Styles
+	public partial class BarsMvvmResources : Styles
 	{
 		private static bool resourcesLoaded;
 
 		public BarsMvvmResources(IServiceProvider? serviceProvider = null)
 		{
-			AvaloniaXamlLoader.Load(serviceProvider, this);
+			XamlIlPopulate(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider), this);
 		}
 
 		public static bool EnsureResourcesLoaded()

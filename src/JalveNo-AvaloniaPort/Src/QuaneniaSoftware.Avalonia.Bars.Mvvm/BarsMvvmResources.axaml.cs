@@ -17,5 +17,9 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 Content = BuildBarGalleryViewModelTemplateContent(serviceProvider)
             };
         }
+
+        // The deferred content of the template: the menu item of CreateBarGalleryViewModelContent.
+        private static unsafe object BuildBarGalleryViewModelTemplateContent(IServiceProvider? serviceProvider)
+            => global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::Avalonia.Controls.Control>((nint)(delegate*<IServiceProvider, object>)&XamlClosure_1.Build_73, XamlClosure_1.CreateContext(serviceProvider));
     }
 }

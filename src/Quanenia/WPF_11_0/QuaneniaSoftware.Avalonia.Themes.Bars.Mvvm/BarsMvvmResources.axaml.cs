@@ -14,14 +14,6 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm;
 public partial class BarsMvvmResources: Styles
 {
 	/// <summary>
-	/// Initializes a new instance of the <see cref="BarsMvvmResources"/> class.
-	/// </summary>
-	private BarsMvvmResources()
-	{
-		AvaloniaXamlLoader.Load(this);
-	}
-
-	/// <summary>
 	/// Creates a ribbon tab whose properties are bound to the matching properties of its data context.
 	/// </summary>
 	/// <returns>The new <see cref="RibbonTabItem"/>.</returns>

@@ -11,7 +11,9 @@ using Avalonia.Media.Immutable;
 using Avalonia.Styling;
 using QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm;
 using QuaneniaSoftware.UI.Avalonia.Markup.Xaml;
+using InfoBar = QuaneniaSoftware.UI.Avalonia.Controls.InfoBar;
 using MeasureAdjuster = QuaneniaSoftware.UI.Avalonia.Controls.MeasureAdjuster;
+using Ribbon = QuaneniaSoftware.UI.Avalonia.Controls.Bars.Ribbon;
 
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm;
 public partial class BarsMvvmResources : Styles {
@@ -114,6 +116,58 @@ public partial class BarsMvvmResources : Styles {
 
 		public static object Build_60(IServiceProvider serviceProvider) {
 			return new FuncDataTemplate(typeof(RibbonFooterInfoBarContentViewModel), (_, _) => (Control)Build_61(serviceProvider));
+		}
+
+		public static object Build_61(IServiceProvider serviceProvider) {
+			var infoBar = new InfoBar {
+				BorderThickness = new Thickness(0),
+				[InfoBar.IsAnimationEnabledProperty] = false
+			};
+			infoBar.Bind(InfoBar.ActionProperty, new Binding("Action"));
+			infoBar.Bind(InfoBar.ActionTemplateProperty, new Binding("ActionTemplate"));
+			infoBar.Bind(InfoBar.CanCloseProperty, new Binding("CanClose"));
+			infoBar.Bind(InfoBar.CloseButtonCommandProperty, new Binding("ClearFooterCommand") {
+				RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor) { AncestorType = typeof(Ribbon), Tree = TreeType.Logical }
+			});
+			infoBar.Bind(ContentControl.ContentProperty, new Binding("Content"));
+			infoBar.Bind(ContentControl.ContentTemplateProperty, new Binding("ContentTemplate"));
+			infoBar.Bind(InfoBar.IconProperty, new Binding("Icon"));
+			infoBar.Bind(InfoBar.IsIconVisibleProperty, new Binding("IsIconVisible"));
+			infoBar.Bind(InfoBar.MessageProperty, new Binding("Message"));
+			infoBar.Bind(InfoBar.PaddingProperty, new Binding("Padding"));
+			infoBar.Bind(InfoBar.SeverityProperty, new Binding("Severity"));
+			infoBar.Bind(InfoBar.TitleProperty, new Binding("Title"));
+			return infoBar;
+		}
+
+		public static object Build_62(IServiceProvider serviceProvider) {
+			return new FuncDataTemplate(typeof(RibbonFooterSimpleContentViewModel), (_, _) => (Control)Build_63(serviceProvider));
+		}
+
+		public static object Build_63(IServiceProvider serviceProvider) {
+			var dockPanel = new DockPanel();
+
+			var iconPresenter = new ContentControl {
+				Margin = new Thickness(0, 0, 5, 0),
+				Width = 16,
+				Height = 16,
+				HorizontalAlignment = HorizontalAlignment.Center,
+				VerticalAlignment = VerticalAlignment.Center,
+				UseLayoutRounding = true
+			};
+			DockPanel.SetDock(iconPresenter, Dock.Left);
+			iconPresenter.Classes.Add("theme-icon-presenter");
+			iconPresenter.Bind(ContentControl.ContentProperty, new Binding("Icon"));
+			dockPanel.Children.Add(iconPresenter);
+
+			var textBlock = new TextBlock {
+				VerticalAlignment = VerticalAlignment.Center,
+				TextWrapping = TextWrapping.Wrap
+			};
+			textBlock.Bind(TextBlock.TextProperty, new Binding("Text"));
+			dockPanel.Children.Add(textBlock);
+
+			return dockPanel;
 		}
 
 		#endregion<MenuItem>

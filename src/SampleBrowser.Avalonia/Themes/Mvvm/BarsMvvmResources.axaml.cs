@@ -13,6 +13,12 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
     {
         private partial class XamlClosure_1
         {
+            public static object Build_31(IServiceProvider serviceProvider)
+            {
+                return new FuncDataTemplate<RibbonQuickAccessToolBarViewModel>(
+                    (viewModel, nameScope) => (Control)Build_32(serviceProvider));
+            }
+
             public static object Build_32(IServiceProvider serviceProvider)
             {
                 RibbonQuickAccessToolBar toolBar = new RibbonQuickAccessToolBar();
@@ -47,6 +53,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 return new FuncDataTemplate<RibbonTabViewModel>(
                     (viewModel, nameScope) => (Control)Build_36(serviceProvider));
             }
+
+            public static object Build_36(IServiceProvider serviceProvider) => CreateRibbonTabItem();
         }
     }
 }

@@ -16,6 +16,20 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 	{
 		private partial class XamlClosure_1
 		{
+			// <DataTemplate DataType="{x:Type mvvm:BarComboBoxViewModel}">
+			public static unsafe object Build_1(IServiceProvider serviceProvider)
+			{
+				var context = CreateContext(serviceProvider);
+				var template = new DataTemplate();
+				context.PushParent(template);
+				template.DataType = typeof(BarComboBoxViewModel);
+				template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>((IntPtr)(delegate*<IServiceProvider, object>)&Build_2, context);
+				context.PopParent();
+				return template;
+			}
+
+			public static object Build_2(IServiceProvider serviceProvider) => BuildBarComboBox();
+
 			// <DataTemplate DataType="{x:Type mvvm:BarHeadingViewModel}">
 			public static unsafe object Build_3(IServiceProvider serviceProvider)
 			{
@@ -72,6 +86,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 				context.PopParent();
 				return template;
 			}
+
+			public static object Build_6(IServiceProvider serviceProvider) => BuildSizeSelectionMenuGallery();
 		}
 	}
 }

@@ -69,6 +69,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 				context.PopParent();
 				return template;
 			}
+
+			public static object Build_73(IServiceProvider f) => CreateBarGalleryViewModelContent();
 		}
 	}
 }

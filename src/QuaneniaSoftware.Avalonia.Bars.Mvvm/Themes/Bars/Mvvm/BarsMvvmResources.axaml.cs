@@ -1,6 +1,15 @@
 using System;
 using System.ComponentModel;
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm { public partial class BarsMvvmResources : global::Avalonia.Styling.Styles { private partial class XamlClosure_1 {
+public static unsafe object Build_74(IServiceProvider serviceProvider) {
+CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> context = CreateContext(serviceProvider);
+global::Avalonia.Markup.Xaml.Templates.DataTemplate template = new global::Avalonia.Markup.Xaml.Templates.DataTemplate();
+context.PushParent(template);
+template.DataType = typeof(global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm.BarGalleryViewModel);
+template.Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::Avalonia.Controls.Control>((nint)(delegate*<IServiceProvider, object>)&Build_75, context);
+context.PopParent();
+return template;
+}
 public static object Build_75(IServiceProvider serviceProvider) {
 CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> context = CreateContext(serviceProvider);
 context.IntermediateRoot = new global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuGallery();
@@ -45,6 +54,16 @@ context.PopParent();
 ((ISupportInitialize)root).EndInit();
 return root;
 }
+public static unsafe object Build_76(IServiceProvider serviceProvider) {
+CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> context = CreateContext(serviceProvider);
+global::Avalonia.Markup.Xaml.Templates.DataTemplate template = new global::Avalonia.Markup.Xaml.Templates.DataTemplate();
+context.PushParent(template);
+template.DataType = typeof(global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm.BarGalleryViewModel);
+template.Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::Avalonia.Controls.Control>((nint)(delegate*<IServiceProvider, object>)&Build_77, context);
+context.PopParent();
+return template;
+}
+public static object Build_77(IServiceProvider serviceProvider) => BuildRibbonGallery();
 private static global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension CreateBinding(global::Avalonia.Data.Core.IPropertyInfo sourceProperty) {
 return new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(sourceProperty, global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
 }

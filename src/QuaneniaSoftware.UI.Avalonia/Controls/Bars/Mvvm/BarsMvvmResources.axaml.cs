@@ -41,6 +41,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
             public static object Build_11(global::System.IServiceProvider provider) {
                 return new FuncDataTemplate<RibbonBackstageHeaderButtonViewModel>((viewModel, scope) => (global::Avalonia.Controls.Control)Build_12(provider));
             }
+            public static object Build_12(global::System.IServiceProvider provider) => BuildBackstageHeaderButton();
         }
     }
 }

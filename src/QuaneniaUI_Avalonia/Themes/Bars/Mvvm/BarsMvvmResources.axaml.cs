@@ -40,5 +40,7 @@ public partial class BarsMvvmResources : Styles
             DataType = typeof(RibbonBackstageViewModel),
             Content = new Func<IServiceProvider, object>(Build_18),
         };
+
+        public static object Build_18(IServiceProvider f) => new global::Avalonia.Controls.Templates.TemplateResult<Control>(CreateRibbonBackstage(), new NameScope());
     }
 }

@@ -27,6 +27,42 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                     provider => new TemplateResult<Control>((Control)Build_87(provider ?? serviceProvider), new NameScope()));
                 return dataTemplate;
             }
+
+            public static object Build_87(IServiceProvider serviceProvider) => BuildSplitButton(serviceProvider);
+
+            public static object Build_88(IServiceProvider serviceProvider) {
+                DataTemplate dataTemplate = new DataTemplate();
+                dataTemplate.DataType = typeof(BarSplitButtonViewModel);
+                dataTemplate.Content = new Func<IServiceProvider, object>(
+                    provider => new TemplateResult<Control>((Control)Build_89(provider ?? serviceProvider), new NameScope()));
+                return dataTemplate;
+            }
+
+            public static object Build_89(IServiceProvider serviceProvider) {
+                BarSplitMenuItem barSplitMenuItem = new BarSplitMenuItem();
+                barSplitMenuItem.BeginInit();
+                barSplitMenuItem.Bind(BarMenuItem.CanCloneToRibbonQuickAccessToolBarProperty, new Binding("CanCloneToRibbonQuickAccessToolBar"));
+                barSplitMenuItem.Bind(MenuItem.CommandProperty, new Binding("Command"));
+                barSplitMenuItem.Bind(MenuItem.CommandParameterProperty, new Binding("CommandParameter"));
+                barSplitMenuItem.Bind(BarMenuItem.DescriptionProperty, new Binding("Description"));
+                barSplitMenuItem.Bind(MenuItem.InputGestureProperty, new Binding("InputGesture"));
+                barSplitMenuItem.Bind(BarMenuItem.IsInputGestureTextVisibleProperty, new Binding("IsInputGestureTextVisible"));
+                barSplitMenuItem.Bind(Visual.IsVisibleProperty, new Binding("IsVisible"));
+                barSplitMenuItem.Bind(ItemsControl.ItemsSourceProperty, new Binding("ItemsSource"));
+                barSplitMenuItem.Bind(BarMenuItem.KeyProperty, new Binding("Key"));
+                barSplitMenuItem.Bind(BarMenuItem.KeyTipTextProperty, new Binding("KeyTipText"));
+                barSplitMenuItem.Bind(BarMenuItem.LabelProperty, new Binding("Label"));
+                barSplitMenuItem.Bind(BarMenuItem.LargeIconProperty, new Binding("LargeIcon"));
+                barSplitMenuItem.Bind(BarMenuItem.PopupOpeningCommandProperty, new Binding("PopupOpeningCommand"));
+                barSplitMenuItem.Bind(BarMenuItem.SmallIconProperty, new Binding("SmallIcon"));
+                barSplitMenuItem.Bind(MenuItem.StaysOpenOnClickProperty, new Binding("StaysOpenOnClick"));
+                barSplitMenuItem.Bind(Control.TagProperty, new Binding("Tag"));
+                barSplitMenuItem.Bind(BarMenuItem.TitleProperty, new Binding("Title"));
+                barSplitMenuItem.Bind(ToolTip.TipProperty, new Binding("ToolTip"));
+                barSplitMenuItem.Bind(BarMenuItem.UseLargeSizeProperty, new Binding("UseLargeSize"));
+                barSplitMenuItem.EndInit();
+                return barSplitMenuItem;
+            }
         }
     }
 }

@@ -15,15 +15,6 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
   /// </summary>
   public partial class BarsMvvmResources : Styles
   {
-    #region Constructors/Finalizers
-
-    /// <summary>
-    /// Initializes a new instance of the <see cref="BarsMvvmResources"/> class.
-    /// </summary>
-    public BarsMvvmResources() => InitializeComponent();
-
-    #endregion
-
     #region Templates
 
     /// <summary>

@@ -52,6 +52,12 @@ public partial class BarsMvvmResources :
 		public static IDataTemplate CreateBarPopupButtonViewModelTemplate()
 			=> new FuncDataTemplate<BarPopupButtonViewModel>((viewModel, nameScope) => CreateBarPopupButtonViewModelContent());
 
+		/// <summary>
+		/// Creates the popup button that displays a <see cref="BarPopupButtonViewModel"/>.
+		/// </summary>
+		public static Control CreateBarPopupButtonViewModelContent()
+			=> (Control)Build_79(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null));
+
 	}
 
 }

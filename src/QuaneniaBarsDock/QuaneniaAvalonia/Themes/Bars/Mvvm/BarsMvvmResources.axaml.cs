@@ -2,7 +2,6 @@ using System;
 using QuaneniaSoftware.UI.Avalonia;
 using QuaneniaSoftware.UI.Avalonia.Controls.Bars;
 using QuaneniaSoftware.UI.Avalonia.Themes;
-using QuaneniaSoftware.UI.Avalonia.Themes.Generators;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;

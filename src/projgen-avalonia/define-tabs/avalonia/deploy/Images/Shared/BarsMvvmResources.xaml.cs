@@ -46,6 +46,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 			{
 				return new FuncDataTemplate<BarTextBoxViewModel>((viewModel, nameScope) => CreateSecondaryBarTextBox());
 			}
+
+			public static Control CreateSecondaryBarTextBox() => (Control)XamlClosure_1.Build_97(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null));
 		}
 	}
 }

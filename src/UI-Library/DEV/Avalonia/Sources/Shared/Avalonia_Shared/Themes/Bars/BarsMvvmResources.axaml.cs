@@ -16,5 +16,7 @@ public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
 			context.PopParent();
 			return template;
 		}
+
+		public static object Build_93(System.IServiceProvider f) => TemplateFactories.BuildSplitMenuItem(f);
 	}
 }

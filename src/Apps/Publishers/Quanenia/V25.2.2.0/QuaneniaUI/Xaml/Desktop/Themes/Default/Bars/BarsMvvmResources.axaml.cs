@@ -65,6 +65,20 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                     Content = new Func<IServiceProvider?, object?>(serviceProvider => new TemplateResult<Control>((Control)Build_28(serviceProvider!), new NameScope())),
                 };
             }
+
+            public static object Build_28(global::System.IServiceProvider param) {
+                var group = new RibbonGroup();
+                ((ISupportInitialize)group).BeginInit();
+                group.Bind(global::Avalonia.Visual.IsVisibleProperty, new Binding(nameof(RibbonGroupViewModel.IsVisible)));
+                group.Bind(global::Avalonia.Controls.ItemsControl.ItemsSourceProperty, new Binding(nameof(RibbonGroupViewModel.Items)));
+                group.Bind(RibbonGroup.KeyProperty, new Binding(nameof(RibbonGroupViewModel.Key)));
+                group.Bind(RibbonGroup.KeyTipTextProperty, new Binding(nameof(RibbonGroupViewModel.KeyTipText)));
+                group.Bind(RibbonGroup.LabelProperty, new Binding(nameof(RibbonGroupViewModel.Label)));
+                group.Bind(global::Avalonia.Controls.Control.TagProperty, new Binding(nameof(RibbonGroupViewModel.Tag)));
+                group.Bind(RibbonGroup.TitleProperty, new Binding(nameof(RibbonGroupViewModel.Title)));
+                ((ISupportInitialize)group).EndInit();
+                return group;
+            }
         }
     }
 }

@@ -1,0 +1,15 @@
+using System.Collections.ObjectModel;
+using Avalonia.Controls.Templates;
+
+namespace QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm;
+
+/// <summary>The view model of a main menu.</summary>
+public class BarMainMenuViewModel : ViewModelBase
+{
+	public IDataTemplate? ItemContainerTemplateSelector { get => itemContainerTemplateSelector; set => SetProperty(ref itemContainerTemplateSelector, value); }
+	private IDataTemplate? itemContainerTemplateSelector;
+
+	public ObservableCollection<object> ItemsSource { get; } = new();
+	public object? Tag { get => tag; set => SetProperty(ref tag, value); }
+	private object? tag;
+}
