@@ -3,7 +3,9 @@
 // the properties that BarsMvvmResources binds. No templates, no rendering.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Windows.Input;
 using Avalonia;
 using Avalonia.Controls;
@@ -189,27 +191,43 @@ public class StandaloneToolBar : ItemsControl
 }
 
 /// <summary>The items of a gallery's menu: its above items, its primary item, then its below items.</summary>
-public class OverflowMenuItemCollection : AvaloniaObject, IEnumerable, INotifyCollectionChanged
+public class OverflowMenuItemCollection : AvaloniaObject, IList, INotifyCollectionChanged
 {
 	public static readonly StyledProperty<IEnumerable?> AboveMenuItemsProperty = AvaloniaProperty.Register<OverflowMenuItemCollection, IEnumerable?>("AboveMenuItems");
 	public static readonly StyledProperty<object?> PrimaryMenuItemProperty = AvaloniaProperty.Register<OverflowMenuItemCollection, object?>("PrimaryMenuItem");
 	public static readonly StyledProperty<IEnumerable?> BelowMenuItemsProperty = AvaloniaProperty.Register<OverflowMenuItemCollection, IEnumerable?>("BelowMenuItems");
 
+	private readonly List<object> items = new();
+
 	public event NotifyCollectionChangedEventHandler? CollectionChanged;
 
-	public IEnumerator GetEnumerator()
-	{
-		foreach (var item in GetValue(AboveMenuItemsProperty) ?? Array.Empty<object>())
-			yield return item;
-		if (GetValue(PrimaryMenuItemProperty) is { } primaryMenuItem)
-			yield return primaryMenuItem;
-		foreach (var item in GetValue(BelowMenuItemsProperty) ?? Array.Empty<object>())
-			yield return item;
-	}
+	public int Count => items.Count;
+
+	public object? this[int index] { get => items[index]; set => throw new NotSupportedException(); }
+
+	public IEnumerator GetEnumerator() => items.GetEnumerator();
 
 	protected override void OnPropertyChanged(AvaloniaPropertyChangedEventArgs change)
 	{
 		base.OnPropertyChanged(change);
+		items.Clear();
+		items.AddRange(GetValue(AboveMenuItemsProperty)?.Cast<object>() ?? []);
+		if (GetValue(PrimaryMenuItemProperty) is { } primaryMenuItem)
+			items.Add(primaryMenuItem);
+		items.AddRange(GetValue(BelowMenuItemsProperty)?.Cast<object>() ?? []);
 		CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
 	}
+
+	bool IList.IsReadOnly => true;
+	bool IList.IsFixedSize => false;
+	bool ICollection.IsSynchronized => false;
+	object ICollection.SyncRoot => this;
+	bool IList.Contains(object? value) => ((IList)items).Contains(value);
+	int IList.IndexOf(object? value) => ((IList)items).IndexOf(value);
+	void ICollection.CopyTo(Array array, int index) => ((ICollection)items).CopyTo(array, index);
+	int IList.Add(object? value) => throw new NotSupportedException();
+	void IList.Clear() => throw new NotSupportedException();
+	void IList.Insert(int index, object? value) => throw new NotSupportedException();
+	void IList.Remove(object? value) => throw new NotSupportedException();
+	void IList.RemoveAt(int index) => throw new NotSupportedException();
 }

@@ -51,7 +51,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 border.Bind(Visual.IsVisibleProperty, new Binding("IsVisible"));
 
                 var background = new SolidColorBrush();
-                background.Bind(SolidColorBrush.ColorProperty, new Binding("Color"));
+                background.Bind(SolidColorBrush.ColorProperty, new Binding("Color") { DefaultAnchor = new WeakReference(border) });
                 border.Background = background;
                 return border;
             }
@@ -98,7 +98,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 border.HorizontalAlignment = HorizontalAlignment.Center;
                 border.VerticalAlignment = VerticalAlignment.Center;
                 var background = new SolidColorBrush();
-                background.Bind(SolidColorBrush.ColorProperty, new Binding("Color"));
+                background.Bind(SolidColorBrush.ColorProperty, new Binding("Color") { DefaultAnchor = new WeakReference(border) });
                 border.Background = background;
 
                 var textBlock = new TextBlock();
