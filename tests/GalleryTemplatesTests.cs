@@ -22,7 +22,7 @@ public class GalleryTemplatesTests
 		var red = new ColorBarGalleryItemViewModel { Label = "Red" };
 		var gallery = new BarGalleryViewModel
 		{
-			Label = "Colors", Key = "Colors", Items = { red }, SelectedItem = red, MaxColumnCount = 4,
+			Label = "Colors", Key = "FontColor", Items = { red }, SelectedItem = red, MaxColumnCount = 4,
 			CanCategorizeOnMenu = true, CanFilterOnMenu = true, HasCategoryHeadersOnMenu = true, AreSurroundingSeparatorsAllowedOnMenu = true,
 			MinMenuColumnCount = 2, MaxMenuColumnCount = 6, MenuResizeMode = ControlResizeMode.Vertical, MaxMenuGalleryHeight = 300,
 		};
@@ -35,7 +35,7 @@ public class GalleryTemplatesTests
 		Assert.Same(red, ribbonGallery.SelectedItem);
 
 		var menuGallery = Resource.Build<BarMenuGallery>("BarGalleryViewModel.MenuGallery", gallery);
-		Assert.Equal("Colors", menuGallery.GetValue(BarGalleryBase.KeyProperty));
+		Assert.Equal("FontColor", menuGallery.GetValue(BarGalleryBase.KeyProperty));
 		Assert.True(menuGallery.GetValue(BarMenuGallery.CanCategorizeProperty));
 		Assert.True(menuGallery.GetValue(BarMenuGallery.CanFilterProperty));
 		Assert.True(menuGallery.GetValue(BarMenuGallery.HasCategoryHeadersProperty));
