@@ -38,21 +38,21 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 					menuItem.Bind(property, providedBinding);
 				}
 
-				BindProperty(BarMenuItem.CanCloneToRibbonQuickAccessToolBarProperty, XamlIlHelpers.aix());
-				BindProperty(MenuItem.CommandProperty, XamlIlHelpers.aja());
-				BindProperty(MenuItem.CommandParameterProperty, XamlIlHelpers.ajd());
-				BindProperty(BarMenuItem.DescriptionProperty, XamlIlHelpers.aks());
-				BindProperty(MenuItem.InputGestureProperty, XamlIlHelpers.ajg());
-				BindProperty(MenuItem.IsCheckedProperty, XamlIlHelpers.alb(), BindingMode.TwoWay);
-				BindProperty(BarMenuItem.IsInputGestureTextVisibleProperty, XamlIlHelpers.ajm());
-				BindProperty(Visual.IsVisibleProperty, XamlIlHelpers.ajp());
-				BindProperty(BarMenuItem.KeyProperty, XamlIlHelpers.nx());
-				BindProperty(BarMenuItem.KeyTipTextProperty, XamlIlHelpers.aju());
-				BindProperty(BarMenuItem.LabelProperty, XamlIlHelpers.ajx());
-				BindProperty(Control.TagProperty, XamlIlHelpers.py());
-				BindProperty(BarMenuItem.TitleProperty, XamlIlHelpers.akj());
+				BindProperty(BarMenuItem.CanCloneToRibbonQuickAccessToolBarProperty, XamlIlHelpers.CanCloneToRibbonQuickAccessToolBarPropertyInfo());
+				BindProperty(MenuItem.CommandProperty, XamlIlHelpers.CommandPropertyInfo());
+				BindProperty(MenuItem.CommandParameterProperty, XamlIlHelpers.CommandParameterPropertyInfo());
+				BindProperty(BarMenuItem.DescriptionProperty, XamlIlHelpers.DescriptionPropertyInfo());
+				BindProperty(MenuItem.InputGestureProperty, XamlIlHelpers.InputGesturePropertyInfo());
+				BindProperty(MenuItem.IsCheckedProperty, XamlIlHelpers.ToggleButtonIsCheckedPropertyInfo(), BindingMode.TwoWay);
+				BindProperty(BarMenuItem.IsInputGestureTextVisibleProperty, XamlIlHelpers.IsInputGestureTextVisiblePropertyInfo());
+				BindProperty(Visual.IsVisibleProperty, XamlIlHelpers.IsVisiblePropertyInfo());
+				BindProperty(BarMenuItem.KeyProperty, XamlIlHelpers.KeyPropertyInfo());
+				BindProperty(BarMenuItem.KeyTipTextProperty, XamlIlHelpers.KeyTipTextPropertyInfo());
+				BindProperty(BarMenuItem.LabelProperty, XamlIlHelpers.LabelPropertyInfo());
+				BindProperty(Control.TagProperty, XamlIlHelpers.TagPropertyInfo());
+				BindProperty(BarMenuItem.TitleProperty, XamlIlHelpers.TitlePropertyInfo());
 				menuItem.ToggleType = MenuItemToggleType.CheckBox;
-				BindProperty(BarMenuItem.UseLargeSizeProperty, XamlIlHelpers.aky());
+				BindProperty(BarMenuItem.UseLargeSizeProperty, XamlIlHelpers.UseLargeSizePropertyInfo());
 
 				context.PopParent();
 				((ISupportInitialize)root).EndInit();

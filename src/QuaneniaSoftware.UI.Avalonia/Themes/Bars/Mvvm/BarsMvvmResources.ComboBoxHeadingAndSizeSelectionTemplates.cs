@@ -52,19 +52,19 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 				var heading = (BarMenuHeading)root;
 				context.PushParent(heading);
 
-				var isVisibleBinding = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.rd(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
+				var isVisibleBinding = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.IsVisiblePropertyInfo(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
 				context.ProvideTargetProperty = Visual.IsVisibleProperty;
 				var isVisibleValue = isVisibleBinding.ProvideValue(context);
 				context.ProvideTargetProperty = null;
 				AvaloniaObjectExtensions.Bind(heading, Visual.IsVisibleProperty, isVisibleValue, null);
 
-				var labelBinding = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.rg(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
+				var labelBinding = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.HeadingLabelPropertyInfo(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
 				context.ProvideTargetProperty = BarMenuHeading.LabelProperty;
 				var labelValue = labelBinding.ProvideValue(context);
 				context.ProvideTargetProperty = null;
 				AvaloniaObjectExtensions.Bind(heading, BarMenuHeading.LabelProperty, labelValue, null);
 
-				var tagBinding = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.rk(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
+				var tagBinding = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.TagPropertyInfo(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
 				context.ProvideTargetProperty = Control.TagProperty;
 				var tagValue = tagBinding.ProvideValue(context);
 				context.ProvideTargetProperty = null;

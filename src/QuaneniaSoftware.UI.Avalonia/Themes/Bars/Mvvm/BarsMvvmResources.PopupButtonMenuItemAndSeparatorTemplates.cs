@@ -69,7 +69,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 				__a6StrongControl.Bind(__styd297, __xamlilArg_styd2976);
 				global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem __a7StrongControl = __a2StrongControl;
 				global::Avalonia.StyledProperty<global::System.Boolean> __styd298 = global::Avalonia.Visual.IsVisibleProperty;
-				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd298 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.MenuItemIsVisiblePropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
+				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd298 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.IsVisiblePropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
 				CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> __xamlilArg_7StrongControl = __avaloniaXamlIlContext;
 				__avaloniaXamlIlContext.ProvideTargetProperty = global::Avalonia.Visual.IsVisibleProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd2987 = __xamlilArg_styd298.ProvideValue(__xamlilArg_7StrongControl);
@@ -177,7 +177,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 				object __xamlilArg_a18StrongControl = __retVal;
 				global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarSeparator __a19StrongControl = __a18StrongControl;
 				global::Avalonia.StyledProperty<global::System.Boolean> __styd2916 = global::Avalonia.Visual.IsVisibleProperty;
-				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd2916 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.SeparatorIsVisiblePropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
+				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd2916 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.IsVisiblePropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
 				CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> __xamlilArg_73StrongControl = __avaloniaXamlIlContext;
 				__avaloniaXamlIlContext.ProvideTargetProperty = global::Avalonia.Visual.IsVisibleProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd29916 = __xamlilArg_styd2916.ProvideValue(__xamlilArg_73StrongControl);
