@@ -35,22 +35,22 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 
                 BindProperty(context, button, BarPopupButton.CanCloneToRibbonQuickAccessToolBarProperty, CompiledAvaloniaXaml.XamlIlHelpers.CanCloneToRibbonQuickAccessToolBarPropertyInfo());
                 BindProperty(context, button, BarPopupButtonBase.CommandProperty, CompiledAvaloniaXaml.XamlIlHelpers.CommandPropertyInfo());
-                CompiledAvaloniaXaml.XamlDynamicSetters.arl(button, ProvideBinding(context, BarPopupButtonBase.CommandParameterProperty, CompiledAvaloniaXaml.XamlIlHelpers.CommandParameterPropertyInfo()));
+                CompiledAvaloniaXaml.XamlDynamicSetters.SetPopupButtonCommandParameter(button, ProvideBinding(context, BarPopupButtonBase.CommandParameterProperty, CompiledAvaloniaXaml.XamlIlHelpers.CommandParameterPropertyInfo()));
                 BindProperty(context, button, BarPopupButton.InvocationFocusBehaviorProperty, CompiledAvaloniaXaml.XamlIlHelpers.InvocationFocusBehaviorPropertyInfo());
                 BindProperty(context, button, Visual.IsVisibleProperty, CompiledAvaloniaXaml.XamlIlHelpers.IsVisiblePropertyInfo());
                 BindProperty(context, button, global::Avalonia.Controls.ItemsControl.ItemsSourceProperty, CompiledAvaloniaXaml.XamlIlHelpers.ItemsSourcePropertyInfo());
                 BindProperty(context, button, BarPopupButton.KeyProperty, CompiledAvaloniaXaml.XamlIlHelpers.KeyPropertyInfo());
                 BindProperty(context, button, BarPopupButtonBase.KeyTipTextProperty, CompiledAvaloniaXaml.XamlIlHelpers.KeyTipTextPropertyInfo());
                 BindProperty(context, button, BarPopupButtonBase.LabelProperty, CompiledAvaloniaXaml.XamlIlHelpers.LabelPropertyInfo());
-                CompiledAvaloniaXaml.XamlDynamicSetters.arm(button, ProvideBinding(context, BarPopupButton.LargeIconProperty, CompiledAvaloniaXaml.XamlIlHelpers.LargeIconPropertyInfo()));
-                CompiledAvaloniaXaml.XamlDynamicSetters.arn(button, ProvideBinding(context, BarPopupButton.MediumIconProperty, CompiledAvaloniaXaml.XamlIlHelpers.MediumIconPropertyInfo()));
+                CompiledAvaloniaXaml.XamlDynamicSetters.SetPopupButtonLargeIcon(button, ProvideBinding(context, BarPopupButton.LargeIconProperty, CompiledAvaloniaXaml.XamlIlHelpers.LargeIconPropertyInfo()));
+                CompiledAvaloniaXaml.XamlDynamicSetters.SetPopupButtonMediumIcon(button, ProvideBinding(context, BarPopupButton.MediumIconProperty, CompiledAvaloniaXaml.XamlIlHelpers.MediumIconPropertyInfo()));
                 BindProperty(context, button, BarPopupButtonBase.PopupOpeningCommandProperty, CompiledAvaloniaXaml.XamlIlHelpers.PopupOpeningCommandPropertyInfo());
-                CompiledAvaloniaXaml.XamlDynamicSetters.aro(button, ProvideBinding(context, BarPopupButton.SmallIconProperty, CompiledAvaloniaXaml.XamlIlHelpers.SmallIconPropertyInfo()));
+                CompiledAvaloniaXaml.XamlDynamicSetters.SetPopupButtonSmallIcon(button, ProvideBinding(context, BarPopupButton.SmallIconProperty, CompiledAvaloniaXaml.XamlIlHelpers.SmallIconPropertyInfo()));
                 BindProperty(context, button, BarPopupButton.TitleProperty, CompiledAvaloniaXaml.XamlIlHelpers.TitlePropertyInfo());
-                CompiledAvaloniaXaml.XamlDynamicSetters.aqj(button, ProvideBinding(context, global::Avalonia.Controls.Control.TagProperty, CompiledAvaloniaXaml.XamlIlHelpers.TagPropertyInfo()));
+                CompiledAvaloniaXaml.XamlDynamicSetters.SetTag(button, ProvideBinding(context, global::Avalonia.Controls.Control.TagProperty, CompiledAvaloniaXaml.XamlIlHelpers.TagPropertyInfo()));
                 BindProperty(context, button, BarPopupButton.ToolBarItemCollapseBehaviorProperty, CompiledAvaloniaXaml.XamlIlHelpers.ToolBarItemCollapseBehaviorPropertyInfo());
                 BindProperty(context, button, BarPopupButton.ToolBarItemVariantBehaviorProperty, CompiledAvaloniaXaml.XamlIlHelpers.ToolBarItemVariantBehaviorPropertyInfo());
-                CompiledAvaloniaXaml.XamlDynamicSetters.aqk(button, ProvideBinding(context, global::Avalonia.Controls.ToolTip.TipProperty, CompiledAvaloniaXaml.XamlIlHelpers.PopupButtonToolTipPropertyInfo()));
+                CompiledAvaloniaXaml.XamlDynamicSetters.SetToolTip(button, ProvideBinding(context, global::Avalonia.Controls.ToolTip.TipProperty, CompiledAvaloniaXaml.XamlIlHelpers.PopupButtonToolTipPropertyInfo()));
 
                 context.PopParent();
                 ((ISupportInitialize)root).EndInit();

@@ -58,7 +58,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 				__avaloniaXamlIlContext.ProvideTargetProperty = global::Avalonia.Controls.MenuItem.CommandParameterProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_setv5300 = __xamlilArg_setv530.ProvideValue(__xamlilArg_5StrongControl);
 				__avaloniaXamlIlContext.ProvideTargetProperty = null;
-				CompiledAvaloniaXaml.XamlDynamicSetters.SetProperty_0(__a5StrongControl, __xamlilArg_setv5300);
+				CompiledAvaloniaXaml.XamlDynamicSetters.SetMenuItemCommandParameter(__a5StrongControl, __xamlilArg_setv5300);
 				global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem __a6StrongControl = __a2StrongControl;
 				global::Avalonia.StyledProperty<global::System.String> __styd297 = QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem.DescriptionProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd297 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.DescriptionPropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
@@ -113,7 +113,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 				__avaloniaXamlIlContext.ProvideTargetProperty = QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem.LargeIconProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_setv5310 = __xamlilArg_setv531.ProvideValue(__xamlilArg_12StrongControl);
 				__avaloniaXamlIlContext.ProvideTargetProperty = null;
-				CompiledAvaloniaXaml.XamlDynamicSetters.SetProperty_1(__a12StrongControl, __xamlilArg_setv5310);
+				CompiledAvaloniaXaml.XamlDynamicSetters.SetMenuItemLargeIcon(__a12StrongControl, __xamlilArg_setv5310);
 				global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem __a13StrongControl = __a2StrongControl;
 				global::Avalonia.StyledProperty<global::System.Windows.Input.ICommand> __styd2913 = QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem.PopupOpeningCommandProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd2913 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.PopupOpeningCommandPropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
@@ -128,14 +128,14 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 				__avaloniaXamlIlContext.ProvideTargetProperty = QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem.SmallIconProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_setv5330 = __xamlilArg_setv533.ProvideValue(__xamlilArg_14StrongControl);
 				__avaloniaXamlIlContext.ProvideTargetProperty = null;
-				CompiledAvaloniaXaml.XamlDynamicSetters.SetProperty_2(__a14StrongControl, __xamlilArg_setv5330);
+				CompiledAvaloniaXaml.XamlDynamicSetters.SetMenuItemSmallIcon(__a14StrongControl, __xamlilArg_setv5330);
 				global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem __a15StrongControl = __a2StrongControl;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_setv535 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.TagPropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
 				CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> __xamlilArg_15StrongControl = __avaloniaXamlIlContext;
 				__avaloniaXamlIlContext.ProvideTargetProperty = global::Avalonia.Controls.Control.TagProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_setv5350 = __xamlilArg_setv535.ProvideValue(__xamlilArg_15StrongControl);
 				__avaloniaXamlIlContext.ProvideTargetProperty = null;
-				CompiledAvaloniaXaml.XamlDynamicSetters.SetProperty_3(__a15StrongControl, __xamlilArg_setv5350);
+				CompiledAvaloniaXaml.XamlDynamicSetters.SetTag(__a15StrongControl, __xamlilArg_setv5350);
 				global::QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem __a16StrongControl = __a2StrongControl;
 				global::Avalonia.StyledProperty<global::System.String> __styd2914 = QuaneniaSoftware.UI.Avalonia.Controls.Bars.BarMenuItem.TitleProperty;
 				global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension __xamlilArg_styd2914 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1).Property(CompiledAvaloniaXaml.XamlIlHelpers.TitlePropertyInfo(), global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateInpcPropertyAccessor).Build());
