@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Avalonia.Controls;
 using Avalonia.Data;
 using Avalonia.Markup.Xaml.Templates;
@@ -16,7 +15,7 @@ public partial class BarsMvvmResources : Styles
         public static object Build_16(IServiceProvider f)
         {
             RibbonBackstageTabItem tabItem = new RibbonBackstageTabItem();
-            ((ISupportInitialize)tabItem).BeginInit();
+            tabItem.BeginInit();
             tabItem.Bind(ContentControl.ContentProperty, new Binding("Content"));
             tabItem.Bind(ContentControl.ContentTemplateProperty, new Binding("ContentTemplate"));
             tabItem.Bind(RibbonBackstageTabItem.HeaderAlignmentProperty, new Binding("HeaderAlignment"));
@@ -31,7 +30,7 @@ public partial class BarsMvvmResources : Styles
             tabItem.Bind(RibbonBackstageTabItem.TitleProperty, new Binding("Title"));
             tabItem.Bind(ToolTip.TipProperty, new Binding("ToolTip"));
             tabItem.Bind(RibbonBackstageTabItem.VariantSizeProperty, new Binding("VariantSize"));
-            ((ISupportInitialize)tabItem).EndInit();
+            tabItem.EndInit();
             return tabItem;
         }
 

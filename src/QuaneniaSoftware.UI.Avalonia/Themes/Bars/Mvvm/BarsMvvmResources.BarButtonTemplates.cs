@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Data;
@@ -26,7 +25,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
             public static object Build_65(IServiceProvider serviceProvider)
             {
                 var button = new BarButton();
-                ((ISupportInitialize)button).BeginInit();
+                button.BeginInit();
                 button.Bind(BarButton.CanCloneToRibbonQuickAccessToolBarProperty, new Binding("CanCloneToRibbonQuickAccessToolBar"));
                 button.Bind(Button.CommandProperty, new Binding("Command"));
                 button.Bind(Button.CommandParameterProperty, new Binding("CommandParameter"));
@@ -45,7 +44,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 button.Bind(BarButton.ToolBarItemCollapseBehaviorProperty, new Binding("ToolBarItemCollapseBehavior"));
                 button.Bind(BarButton.ToolBarItemVariantBehaviorProperty, new Binding("ToolBarItemVariantBehavior"));
                 button.Bind(ToolTip.TipProperty, new Binding("Description"));
-                ((ISupportInitialize)button).EndInit();
+                button.EndInit();
                 return button;
             }
 

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Avalonia;
 using Avalonia.Data;
 using QuaneniaSoftware.UI.Avalonia.Controls.Bars;
@@ -12,7 +11,7 @@ public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
 		public static object BuildSplitButton(IServiceProvider serviceProvider)
 		{
 			var button = new BarSplitButton();
-			((ISupportInitialize)button).BeginInit();
+			button.BeginInit();
 
 			BindToDataContext(button, BarPopupButton.CanCloneToRibbonQuickAccessToolBarProperty, "CanCloneToRibbonQuickAccessToolBar");
 			BindToDataContext(button, BarPopupButtonBase.CommandProperty, "Command");
@@ -35,7 +34,7 @@ public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
 			BindToDataContext(button, BarPopupButton.ToolBarItemVariantBehaviorProperty, "ToolBarItemVariantBehavior");
 			BindToDataContext(button, global::Avalonia.Controls.ToolTip.TipProperty, "ToolTip");
 
-			((ISupportInitialize)button).EndInit();
+			button.EndInit();
 			return button;
 		}
 

@@ -12,16 +12,15 @@ using CompiledAvaloniaXaml;
 /// </summary>
 public partial class BarsMvvmResources : Styles {
     private partial class XamlClosure_1 {
-        public static unsafe object Build_90(IServiceProvider param__)
+        public static unsafe object Build_90(IServiceProvider serviceProvider)
         {
-        var context = CreateContext(param__);
-        DataTemplate retval__, parent__;
-        retval__ = parent__ = new DataTemplate();
-        context.PushParent(parent__);
-        parent__.DataType = typeof(QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm.BarSplitToggleButtonViewModel);
-        parent__.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>((nint)(delegate*<IServiceProvider, object>)&Build_91, context);
+        var context = CreateContext(serviceProvider);
+        var template = new DataTemplate();
+        context.PushParent(template);
+        template.DataType = typeof(QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm.BarSplitToggleButtonViewModel);
+        template.Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>((nint)(delegate*<IServiceProvider, object>)&Build_91, context);
         context.PopParent();
-        return retval__;
+        return template;
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using QuaneniaSoftware.UI.Avalonia.Controls.Bars;
 using Avalonia;
 using Avalonia.Data;
@@ -14,7 +13,7 @@ public partial class BarsMvvmResources : global::Avalonia.Styling.Styles
     internal static BarMenuItem CreateCheckableMenuItem()
     {
         var menuItem = new BarMenuItem();
-        ((ISupportInitialize)menuItem).BeginInit();
+        menuItem.BeginInit();
 
         menuItem.Bind(BarMenuItem.CanCloneToRibbonQuickAccessToolBarProperty, new Binding("CanCloneToRibbonQuickAccessToolBar"));
         menuItem.Bind(global::Avalonia.Controls.MenuItem.CommandProperty, new Binding("Command"));
@@ -35,7 +34,7 @@ public partial class BarsMvvmResources : global::Avalonia.Styling.Styles
         menuItem.ToggleType = global::Avalonia.Controls.MenuItemToggleType.CheckBox;
         menuItem.Bind(BarMenuItem.UseLargeSizeProperty, new Binding("UseLargeSize"));
 
-        ((ISupportInitialize)menuItem).EndInit();
+        menuItem.EndInit();
         return menuItem;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Templates;
@@ -23,13 +22,13 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 
             public static object Build_24(global::System.IServiceProvider param) {
                 var control = new RibbonFooterControl();
-                ((ISupportInitialize)control).BeginInit();
+                control.BeginInit();
                 control.Bind(global::Avalonia.Controls.ContentControl.ContentProperty, new Binding(nameof(RibbonFooterViewModel.Text)));
                 control.Bind(global::Avalonia.Controls.ContentControl.ContentTemplateProperty, new Binding(nameof(RibbonFooterViewModel.ContentTemplate)));
                 control.Bind(RibbonFooterControl.KindProperty, new Binding(nameof(RibbonFooterViewModel.Kind)));
                 control.Bind(global::Avalonia.Controls.Primitives.TemplatedControl.PaddingProperty, new Binding(nameof(RibbonFooterViewModel.Padding)));
                 control.Bind(global::Avalonia.Controls.Control.TagProperty, new Binding(nameof(RibbonFooterViewModel.Tag)));
-                ((ISupportInitialize)control).EndInit();
+                control.EndInit();
                 return control;
             }
 
@@ -43,7 +42,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 
             public static object Build_26(global::System.IServiceProvider param) {
                 var button = new RibbonGroupLauncherButton();
-                ((ISupportInitialize)button).BeginInit();
+                button.BeginInit();
                 button.Bind(global::Avalonia.Controls.Button.CommandProperty, new Binding(nameof(RibbonGroupLauncherButtonViewModel.Command)));
                 button.Bind(global::Avalonia.Controls.Button.CommandParameterProperty, new Binding(nameof(RibbonGroupLauncherButtonViewModel.CommandParameter)));
                 button.Bind(global::Avalonia.Visual.IsVisibleProperty, new Binding(nameof(RibbonGroupLauncherButtonViewModel.IsVisible)));
@@ -54,7 +53,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 button.Bind(global::Avalonia.Controls.Control.TagProperty, new Binding(nameof(RibbonGroupLauncherButtonViewModel.Tag)));
                 button.Bind(RibbonGroupLauncherButton.TitleProperty, new Binding(nameof(RibbonGroupLauncherButtonViewModel.Title)));
                 button.Bind(global::Avalonia.Controls.ToolTip.TipProperty, new Binding(nameof(RibbonGroupLauncherButtonViewModel.Tip)));
-                ((ISupportInitialize)button).EndInit();
+                button.EndInit();
                 return button;
             }
 
@@ -68,7 +67,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
 
             public static object Build_28(global::System.IServiceProvider param) {
                 var group = new RibbonGroup();
-                ((ISupportInitialize)group).BeginInit();
+                group.BeginInit();
                 group.Bind(global::Avalonia.Visual.IsVisibleProperty, new Binding(nameof(RibbonGroupViewModel.IsVisible)));
                 group.Bind(global::Avalonia.Controls.ItemsControl.ItemsSourceProperty, new Binding(nameof(RibbonGroupViewModel.Items)));
                 group.Bind(RibbonGroup.KeyProperty, new Binding(nameof(RibbonGroupViewModel.Key)));
@@ -76,7 +75,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 group.Bind(RibbonGroup.LabelProperty, new Binding(nameof(RibbonGroupViewModel.Label)));
                 group.Bind(global::Avalonia.Controls.Control.TagProperty, new Binding(nameof(RibbonGroupViewModel.Tag)));
                 group.Bind(RibbonGroup.TitleProperty, new Binding(nameof(RibbonGroupViewModel.Title)));
-                ((ISupportInitialize)group).EndInit();
+                group.EndInit();
                 return group;
             }
         }

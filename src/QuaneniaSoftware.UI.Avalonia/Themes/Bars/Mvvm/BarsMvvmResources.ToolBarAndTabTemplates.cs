@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Templates;
@@ -22,12 +21,12 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
             public static object Build_32(IServiceProvider serviceProvider)
             {
                 RibbonQuickAccessToolBar toolBar = new RibbonQuickAccessToolBar();
-                ((ISupportInitialize)toolBar).BeginInit();
+                toolBar.BeginInit();
                 toolBar.Bind(RibbonQuickAccessToolBar.CommonItemsProperty, new Binding("CommonItems"));
                 toolBar.Bind(RibbonQuickAccessToolBar.IsCustomizeButtonVisibleProperty, new Binding("IsCustomizeButtonVisible"));
                 toolBar.Bind(ItemsControl.ItemsSourceProperty, new Binding("Items"));
                 toolBar.Bind(Control.TagProperty, new Binding("Tag"));
-                ((ISupportInitialize)toolBar).EndInit();
+                toolBar.EndInit();
                 return toolBar;
             }
 
@@ -40,11 +39,11 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
             public static object Build_34(IServiceProvider serviceProvider)
             {
                 RibbonTabRowToolBar toolBar = new RibbonTabRowToolBar();
-                ((ISupportInitialize)toolBar).BeginInit();
+                toolBar.BeginInit();
                 toolBar.Bind(Visual.IsVisibleProperty, new Binding("IsVisible"));
                 toolBar.Bind(ItemsControl.ItemsSourceProperty, new Binding("Items"));
                 toolBar.Bind(Control.TagProperty, new Binding("Tag"));
-                ((ISupportInitialize)toolBar).EndInit();
+                toolBar.EndInit();
                 return toolBar;
             }
 
