@@ -37,7 +37,7 @@ public partial class BarsMvvmResources : Styles {
 			iconColumn.Width = GridLength.Auto;
 			iconColumn.SharedSizeGroup = "MenuItemIconColumnGroup";
 			grid.ColumnDefinitions.Add(iconColumn);
-			grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+			grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
 			grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto, SharedSizeGroup = "MenuItemIGTColumnGroup" });
 
 			var popupArrowColumn = new ColumnDefinition();

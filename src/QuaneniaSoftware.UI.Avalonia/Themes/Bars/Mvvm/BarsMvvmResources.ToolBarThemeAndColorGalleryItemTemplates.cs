@@ -77,7 +77,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 iconColumn.SharedSizeGroup = "MenuItemIconColumnGroup";
                 grid.ColumnDefinitions.Add(iconColumn);
 
-                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto, SharedSizeGroup = "MenuItemIGTColumnGroup" });
 
                 var popupArrowColumn = new ColumnDefinition();
