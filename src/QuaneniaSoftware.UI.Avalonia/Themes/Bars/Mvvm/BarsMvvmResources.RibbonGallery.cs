@@ -11,7 +11,7 @@ using Avalonia.Styling;
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 {
   /// <summary>
-  /// Implements <see cref="Styles"/> for controls in the QuaneniaSoftware.Bars.Mvvm.Avalonia library.
+  /// Implements <see cref="Styles"/> for controls in the QuaneniaSoftware.Avalonia.Bars.Mvvm library.
   /// </summary>
   public partial class BarsMvvmResources : Styles
   {
