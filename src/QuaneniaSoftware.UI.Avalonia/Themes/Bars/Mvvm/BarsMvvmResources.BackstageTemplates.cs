@@ -12,7 +12,7 @@ public partial class BarsMvvmResources : Styles
 {
     private partial class XamlClosure_1
     {
-        public static object Build_16(IServiceProvider f)
+        public static object Build_16(IServiceProvider serviceProvider)
         {
             RibbonBackstageTabItem tabItem = new RibbonBackstageTabItem();
             tabItem.BeginInit();
@@ -34,12 +34,12 @@ public partial class BarsMvvmResources : Styles
             return tabItem;
         }
 
-        public static object Build_17(IServiceProvider f) => new DataTemplate
+        public static object Build_17(IServiceProvider serviceProvider) => new DataTemplate
         {
             DataType = typeof(RibbonBackstageViewModel),
             Content = new Func<IServiceProvider, object>(Build_18),
         };
 
-        public static object Build_18(IServiceProvider f) => new global::Avalonia.Controls.Templates.TemplateResult<Control>(CreateRibbonBackstage(), new NameScope());
+        public static object Build_18(IServiceProvider serviceProvider) => new global::Avalonia.Controls.Templates.TemplateResult<Control>(CreateRibbonBackstage(), new NameScope());
     }
 }

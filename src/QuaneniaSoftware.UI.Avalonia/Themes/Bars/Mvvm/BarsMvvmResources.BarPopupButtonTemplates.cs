@@ -24,9 +24,9 @@ using QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm;
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
     public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
         private partial class XamlClosure_1 {
-            public static object Build_79(global::System.IServiceProvider prov)
+            public static object Build_79(global::System.IServiceProvider serviceProvider)
             {
-                CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> context = CreateContext(prov);
+                CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> context = CreateContext(serviceProvider);
                 context.IntermediateRoot = new BarPopupButton();
                 object root = context.IntermediateRoot;
                 ((ISupportInitialize)root).BeginInit();
@@ -57,9 +57,9 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 return root;
             }
 
-            public static unsafe object Build_80(global::System.IServiceProvider prov)
+            public static unsafe object Build_80(global::System.IServiceProvider serviceProvider)
             {
-                CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> context = CreateContext(prov);
+                CompiledAvaloniaXaml.XamlIlContext.Context<BarsMvvmResources> context = CreateContext(serviceProvider);
                 global::Avalonia.Markup.Xaml.Templates.DataTemplate template = new global::Avalonia.Markup.Xaml.Templates.DataTemplate();
                 context.PushParent(template);
                 template.DataType = typeof(BarPopupButtonViewModel);

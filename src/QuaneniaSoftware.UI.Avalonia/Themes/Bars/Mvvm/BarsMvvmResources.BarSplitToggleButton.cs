@@ -17,7 +17,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
     {
         private partial class XamlClosure_1
         {
-            public static object Build_91(IServiceProvider param)
+            public static object Build_91(IServiceProvider serviceProvider)
             {
                 static CompiledBindingExtension CreateBinding(IPropertyInfo property, BindingMode mode = BindingMode.Default)
                 {

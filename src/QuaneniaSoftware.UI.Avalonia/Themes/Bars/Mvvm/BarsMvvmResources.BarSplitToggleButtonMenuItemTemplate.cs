@@ -7,8 +7,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm;
 
 public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
 	private partial class XamlClosure_1 {
-		public static object Build_92(System.IServiceProvider f) {
-			var context = CreateContext(f);
+		public static object Build_92(System.IServiceProvider serviceProvider) {
+			var context = CreateContext(serviceProvider);
 			var template = new DataTemplate();
 			context.PushParent(template);
 			template.DataType = typeof(BarSplitToggleButtonViewModel);
@@ -17,6 +17,6 @@ public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
 			return template;
 		}
 
-		public static object Build_93(System.IServiceProvider f) => TemplateFactories.BuildSplitMenuItem(f);
+		public static object Build_93(System.IServiceProvider serviceProvider) => TemplateFactories.BuildSplitMenuItem(serviceProvider);
 	}
 }

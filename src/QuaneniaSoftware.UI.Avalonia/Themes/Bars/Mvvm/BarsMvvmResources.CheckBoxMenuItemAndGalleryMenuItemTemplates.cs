@@ -17,9 +17,9 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 	{
 		private partial class XamlClosure_1
 		{
-			public static object Build_71(IServiceProvider f)
+			public static object Build_71(IServiceProvider serviceProvider)
 			{
-				var context = CreateContext(f);
+				var context = CreateContext(serviceProvider);
 				var menuItem = new BarMenuItem();
 				context.IntermediateRoot = menuItem;
 				object root = context.IntermediateRoot;
@@ -59,9 +59,9 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 				return root;
 			}
 
-			public static unsafe object Build_72(IServiceProvider f)
+			public static unsafe object Build_72(IServiceProvider serviceProvider)
 			{
-				var context = CreateContext(f);
+				var context = CreateContext(serviceProvider);
 				var template = new DataTemplate();
 				context.PushParent(template);
 				template.DataType = typeof(BarGalleryViewModel);
@@ -70,7 +70,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 				return template;
 			}
 
-			public static object Build_73(IServiceProvider f) => CreateBarGalleryViewModelContent();
+			public static object Build_73(IServiceProvider serviceProvider) => CreateBarGalleryViewModelContent();
 		}
 	}
 }

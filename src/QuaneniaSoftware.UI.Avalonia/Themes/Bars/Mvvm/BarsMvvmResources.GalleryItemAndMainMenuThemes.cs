@@ -15,8 +15,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
         
         private partial class XamlClosure_1 {
             
-            public static object Build_37(IServiceProvider param) {
-                var context = CreateContext(param);
+            public static object Build_37(IServiceProvider serviceProvider) {
+                var context = CreateContext(serviceProvider);
                 ControlTheme item = new ControlTheme(typeof(BarGalleryItem));
                 context.PushParent(item);
                 item.BasedOn = (ControlTheme)new ControlThemeExtension(ControlThemeKind.ItemContainerTheme).ProvideValue(context);
@@ -30,8 +30,8 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 return item;
             }
             
-            public static object Build_38(IServiceProvider param) {
-                var context = CreateContext(param);
+            public static object Build_38(IServiceProvider serviceProvider) {
+                var context = CreateContext(serviceProvider);
                 ControlTheme item = new ControlTheme(typeof(BarMainMenu));
                 context.PushParent(item);
                 item.BasedOn = (ControlTheme)new StaticResourceExtension(typeof(BarMainMenu)).ProvideValue(context);

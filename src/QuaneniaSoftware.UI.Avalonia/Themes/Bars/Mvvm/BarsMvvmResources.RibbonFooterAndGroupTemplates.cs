@@ -12,7 +12,7 @@ using QuaneniaSoftware.UI.Avalonia.Controls.Bars.Mvvm;
 namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
     public partial class BarsMvvmResources : global::Avalonia.Styling.Styles {
         private partial class XamlClosure_1 {
-            public static object Build_23(global::System.IServiceProvider param) {
+            public static object Build_23(global::System.IServiceProvider serviceProvider) {
                 return new DataTemplate()
                 {
                     DataType = typeof(RibbonFooterViewModel),
@@ -20,7 +20,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 };
             }
 
-            public static object Build_24(global::System.IServiceProvider param) {
+            public static object Build_24(global::System.IServiceProvider serviceProvider) {
                 var control = new RibbonFooterControl();
                 control.BeginInit();
                 control.Bind(global::Avalonia.Controls.ContentControl.ContentProperty, new Binding(nameof(RibbonFooterViewModel.Text)));
@@ -32,7 +32,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 return control;
             }
 
-            public static object Build_25(global::System.IServiceProvider param) {
+            public static object Build_25(global::System.IServiceProvider serviceProvider) {
                 return new DataTemplate()
                 {
                     DataType = typeof(RibbonGroupLauncherButtonViewModel),
@@ -40,7 +40,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 };
             }
 
-            public static object Build_26(global::System.IServiceProvider param) {
+            public static object Build_26(global::System.IServiceProvider serviceProvider) {
                 var button = new RibbonGroupLauncherButton();
                 button.BeginInit();
                 button.Bind(global::Avalonia.Controls.Button.CommandProperty, new Binding(nameof(RibbonGroupLauncherButtonViewModel.Command)));
@@ -57,7 +57,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 return button;
             }
 
-            public static object Build_27(global::System.IServiceProvider param) {
+            public static object Build_27(global::System.IServiceProvider serviceProvider) {
                 return new DataTemplate()
                 {
                     DataType = typeof(RibbonGroupViewModel),
@@ -65,7 +65,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
                 };
             }
 
-            public static object Build_28(global::System.IServiceProvider param) {
+            public static object Build_28(global::System.IServiceProvider serviceProvider) {
                 var group = new RibbonGroup();
                 group.BeginInit();
                 group.Bind(global::Avalonia.Visual.IsVisibleProperty, new Binding(nameof(RibbonGroupViewModel.IsVisible)));

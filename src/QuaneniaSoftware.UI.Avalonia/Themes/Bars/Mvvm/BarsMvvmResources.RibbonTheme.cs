@@ -9,9 +9,9 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm;
 
 public partial class BarsMvvmResources : Styles {
 	private partial class XamlClosure_1 {
-		public static object Build_39(IServiceProvider f) {
+		public static object Build_39(IServiceProvider serviceProvider) {
 			var theme = new ControlTheme(typeof(Ribbon)) {
-				BasedOn = (ControlTheme)new StaticResourceExtension(typeof(Ribbon)).ProvideValue(f)
+				BasedOn = (ControlTheme)new StaticResourceExtension(typeof(Ribbon)).ProvideValue(serviceProvider)
 			};
 
 			theme.Setters.Add(new Setter(Ribbon.ItemContainerTemplateSelectorProperty, new Binding("ItemContainerTemplateSelector")));

@@ -11,7 +11,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
     {
         private partial class XamlClosure_1
         {
-            public static object Build_97(IServiceProvider param)
+            public static object Build_97(IServiceProvider serviceProvider)
             {
                 BarTextBox textBox = new BarTextBox();
                 textBox.BeginInit();
@@ -33,9 +33,9 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 return textBox;
             }
 
-            public static object Build_98(IServiceProvider param)
+            public static object Build_98(IServiceProvider serviceProvider)
             {
-                return new FuncDataTemplate<BarToggleButtonViewModel>((viewModel, nameScope) => (Control)Build_99(param));
+                return new FuncDataTemplate<BarToggleButtonViewModel>((viewModel, nameScope) => (Control)Build_99(serviceProvider));
             }
         }
     }

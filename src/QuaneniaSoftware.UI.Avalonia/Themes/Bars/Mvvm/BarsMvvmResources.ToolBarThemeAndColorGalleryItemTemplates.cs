@@ -19,34 +19,34 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
     {
         private partial class XamlClosure_1
         {
-            public static object Build_40(IServiceProvider f)
+            public static object Build_40(IServiceProvider serviceProvider)
             {
                 var theme = new ControlTheme();
                 theme.TargetType = typeof(StandaloneToolBar);
-                theme.BasedOn = (ControlTheme)new StaticResourceExtension(typeof(StandaloneToolBar)).ProvideValue(f);
+                theme.BasedOn = (ControlTheme)new StaticResourceExtension(typeof(StandaloneToolBar)).ProvideValue(serviceProvider);
                 theme.Setters.Add(new Setter(StandaloneToolBar.ItemContainerTemplateSelectorProperty, new Binding("ItemContainerTemplateSelector")));
                 theme.Setters.Add(new Setter(ItemsControl.ItemsSourceProperty, new Binding("Items")));
                 theme.Setters.Add(new Setter(Control.TagProperty, new Binding("Tag") { Mode = BindingMode.TwoWay }));
                 return theme;
             }
 
-            public static object Build_41(IServiceProvider f)
+            public static object Build_41(IServiceProvider serviceProvider)
             {
                 return new BarGalleryItemBorderThicknessConverter();
             }
 
-            public static object Build_42(IServiceProvider f)
+            public static object Build_42(IServiceProvider serviceProvider)
             {
-                return new FuncDataTemplate<ColorBarGalleryItemViewModel>((viewModel, nameScope) => (Control)Build_43(f));
+                return new FuncDataTemplate<ColorBarGalleryItemViewModel>((viewModel, nameScope) => (Control)Build_43(serviceProvider));
             }
 
-            public static object Build_43(IServiceProvider f)
+            public static object Build_43(IServiceProvider serviceProvider)
             {
                 var border = new Border();
                 SetValueOrBinding(border, Border.BorderBrushProperty,
-                    new ThemeResourceExtension(ThemeResourceKind.Menus_MenuItemIconBordersBorderBrushKey).ProvideValue(f));
+                    new ThemeResourceExtension(ThemeResourceKind.Menus_MenuItemIconBordersBorderBrushKey).ProvideValue(serviceProvider));
 
-                var converter = (IValueConverter)new StaticResourceExtension("BarGalleryItemBorderThicknessConverter").ProvideValue(f);
+                var converter = (IValueConverter)new StaticResourceExtension("BarGalleryItemBorderThicknessConverter").ProvideValue(serviceProvider);
                 border.Bind(Border.BorderThicknessProperty, new Binding("BorderThickness") { Converter = converter });
                 border.Bind(Visual.IsVisibleProperty, new Binding("IsVisible"));
 
@@ -56,12 +56,12 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 return border;
             }
 
-            public static object Build_44(IServiceProvider f)
+            public static object Build_44(IServiceProvider serviceProvider)
             {
-                return new FuncDataTemplate<ColorBarGalleryItemViewModel>((viewModel, nameScope) => (Control)Build_45(f));
+                return new FuncDataTemplate<ColorBarGalleryItemViewModel>((viewModel, nameScope) => (Control)Build_45(serviceProvider));
             }
 
-            public static object Build_45(IServiceProvider f)
+            public static object Build_45(IServiceProvider serviceProvider)
             {
                 var adjuster = new MeasureAdjuster();
                 adjuster.VerticalRoundMode = RoundMode.CeilingToEven;
@@ -72,7 +72,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 
                 var iconColumn = new ColumnDefinition();
                 SetValueOrBinding(iconColumn, ColumnDefinition.MinWidthProperty,
-                    new StaticResourceExtension(new ThemeResourceKeyExtension(ThemeResourceKind.Menus_MenuItemIconColumnMinWidthKey).ProvideValue(f)).ProvideValue(f));
+                    new StaticResourceExtension(new ThemeResourceKeyExtension(ThemeResourceKind.Menus_MenuItemIconColumnMinWidthKey).ProvideValue(serviceProvider)).ProvideValue(serviceProvider));
                 iconColumn.Width = GridLength.Auto;
                 iconColumn.SharedSizeGroup = "MenuItemIconColumnGroup";
                 grid.ColumnDefinitions.Add(iconColumn);
@@ -82,7 +82,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
 
                 var popupArrowColumn = new ColumnDefinition();
                 SetValueOrBinding(popupArrowColumn, ColumnDefinition.MinWidthProperty,
-                    new StaticResourceExtension(new ThemeResourceKeyExtension(ThemeResourceKind.Menus_MenuItemPopupArrowColumnMinWidthKey).ProvideValue(f)).ProvideValue(f));
+                    new StaticResourceExtension(new ThemeResourceKeyExtension(ThemeResourceKind.Menus_MenuItemPopupArrowColumnMinWidthKey).ProvideValue(serviceProvider)).ProvideValue(serviceProvider));
                 popupArrowColumn.Width = GridLength.Auto;
                 popupArrowColumn.SharedSizeGroup = "MenuItemPopupArrowColumnGroup";
                 grid.ColumnDefinitions.Add(popupArrowColumn);
@@ -93,7 +93,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 border.Width = 16;
                 border.Height = 16;
                 SetValueOrBinding(border, Border.BorderBrushProperty,
-                    new ThemeResourceExtension(ThemeResourceKind.Menus_MenuItemIconBordersBorderBrushKey).ProvideValue(f));
+                    new ThemeResourceExtension(ThemeResourceKind.Menus_MenuItemIconBordersBorderBrushKey).ProvideValue(serviceProvider));
                 border.BorderThickness = new Thickness(1);
                 border.HorizontalAlignment = HorizontalAlignment.Center;
                 border.VerticalAlignment = VerticalAlignment.Center;
@@ -105,7 +105,7 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm
                 grid.Children.Add(textBlock);
                 Grid.SetColumn(textBlock, 1);
                 SetValueOrBinding(textBlock, Layoutable.MarginProperty,
-                    new ThemeResourceExtension(ThemeResourceKind.Menus_MenuItemTextMarginKey).ProvideValue(f));
+                    new ThemeResourceExtension(ThemeResourceKind.Menus_MenuItemTextMarginKey).ProvideValue(serviceProvider));
                 textBlock.Bind(TextBlock.TextProperty, new Binding("Label"));
                 textBlock.VerticalAlignment = VerticalAlignment.Center;
 
