@@ -17,29 +17,29 @@ namespace QuaneniaSoftware.UI.Avalonia.Themes.Bars.Mvvm {
             
             public static object Build_37(IServiceProvider serviceProvider) {
                 var context = CreateContext(serviceProvider);
-                ControlTheme item = new ControlTheme(typeof(BarGalleryItem));
-                context.PushParent(item);
-                item.BasedOn = (ControlTheme)new ControlThemeExtension(ControlThemeKind.ItemContainerTheme).ProvideValue(context);
-                item.Add(new Setter(BarControlService.IsLabelVisibleProperty, new Binding("IsLabelVisible")));
-                item.Add(new Setter(BarGalleryItem.KeyTipTextProperty, new Binding("KeyTipText", BindingMode.TwoWay)));
-                item.Add(new Setter(BarGalleryItem.LabelProperty, new Binding("Label", BindingMode.TwoWay)));
-                item.Add(new Setter(BarGalleryItem.LayoutBehaviorProperty, new Binding("LayoutBehavior", BindingMode.TwoWay)));
-                item.Add(new Setter(Control.TagProperty, new Binding("Tag", BindingMode.TwoWay)));
-                item.Add(new Setter(ToolTip.TipProperty, new Binding("ToolTip")));
+                ControlTheme theme = new ControlTheme(typeof(BarGalleryItem));
+                context.PushParent(theme);
+                theme.BasedOn = (ControlTheme)new ControlThemeExtension(ControlThemeKind.ItemContainerTheme).ProvideValue(context);
+                theme.Add(new Setter(BarControlService.IsLabelVisibleProperty, new Binding("IsLabelVisible")));
+                theme.Add(new Setter(BarGalleryItem.KeyTipTextProperty, new Binding("KeyTipText", BindingMode.TwoWay)));
+                theme.Add(new Setter(BarGalleryItem.LabelProperty, new Binding("Label", BindingMode.TwoWay)));
+                theme.Add(new Setter(BarGalleryItem.LayoutBehaviorProperty, new Binding("LayoutBehavior", BindingMode.TwoWay)));
+                theme.Add(new Setter(Control.TagProperty, new Binding("Tag", BindingMode.TwoWay)));
+                theme.Add(new Setter(ToolTip.TipProperty, new Binding("ToolTip")));
                 context.PopParent();
-                return item;
+                return theme;
             }
             
             public static object Build_38(IServiceProvider serviceProvider) {
                 var context = CreateContext(serviceProvider);
-                ControlTheme item = new ControlTheme(typeof(BarMainMenu));
-                context.PushParent(item);
-                item.BasedOn = (ControlTheme)new StaticResourceExtension(typeof(BarMainMenu)).ProvideValue(context);
-                item.Add(new Setter(BarMainMenu.ItemContainerTemplateSelectorProperty, new Binding("ItemContainerTemplateSelector")));
-                item.Add(new Setter(ItemsControl.ItemsSourceProperty, new Binding("ItemsSource")));
-                item.Add(new Setter(Control.TagProperty, new Binding("Tag", BindingMode.TwoWay)));
+                ControlTheme theme = new ControlTheme(typeof(BarMainMenu));
+                context.PushParent(theme);
+                theme.BasedOn = (ControlTheme)new StaticResourceExtension(typeof(BarMainMenu)).ProvideValue(context);
+                theme.Add(new Setter(BarMainMenu.ItemContainerTemplateSelectorProperty, new Binding("ItemContainerTemplateSelector")));
+                theme.Add(new Setter(ItemsControl.ItemsSourceProperty, new Binding("ItemsSource")));
+                theme.Add(new Setter(Control.TagProperty, new Binding("Tag", BindingMode.TwoWay)));
                 context.PopParent();
-                return item;
+                return theme;
             }
         }
     }
